@@ -27,7 +27,7 @@ public static class ItemFilterExtensions
 		ItemContainer container = item as ItemContainer;
 		// Nested items are collected once, outside the loop, because every filter checks them
 		// again.
-		Item[] array = container != null ? ItemCollectionHelper.GetAllItemsFromCollection(container).ToArray() : null;
+		Item[] contents = container != null ? ItemCollectionHelper.GetAllItemsFromCollection(container).ToArray() : null;
 		foreach (ItemFilter itemFilter in filters)
 		{
 			// Normal mode needs both the include and exclude checks of this filter; exclusive mode
@@ -37,12 +37,12 @@ public static class ItemFilterExtensions
 			{
 				return false;
 			}
-			if (array != null && array.Length != 0)
+			if (contents != null && contents.Length != 0)
 			{
 				// Nested items face only the exclusion rules, in both modes.
-				for (int j = 0; j < array.Length; j++)
+				for (int i = 0; i < contents.Length; i++)
 				{
-					if (!itemFilter.CheckItemExcludedFilter(array[j]))
+					if (!itemFilter.CheckItemExcludedFilter(contents[i]))
 					{
 						return false;
 					}
